@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AltaZa;
 using Stubs;
 using Xunit;
 
