@@ -56,7 +56,7 @@ namespace AltaZa
         public void OnActivate()
         {
             var handler = m_OnActivateDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 // Returning here or falling through has the same effect; nothing runs after the
@@ -68,7 +68,7 @@ namespace AltaZa
         public void OnClick()
         {
             var handler = m_OnClickDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -78,7 +78,7 @@ namespace AltaZa
         public void OnCreate()
         {
             var handler = m_OnCreateDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -88,7 +88,7 @@ namespace AltaZa
         public void OnDblClick()
         {
             var handler = m_OnDblClickDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -98,7 +98,7 @@ namespace AltaZa
         public void OnDestroy()
         {
             var handler = m_OnDestroyDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -108,7 +108,7 @@ namespace AltaZa
         public void OnDeactivate()
         {
             var handler = m_OnDeactivateDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -118,7 +118,7 @@ namespace AltaZa
         public void OnKeyPress(ref short a)
         {
             var handler = m_OnKeyPressDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // a is passed by reference, so a handler can replace the key code and the
                 // component sees the changed value after this returns.
@@ -130,7 +130,7 @@ namespace AltaZa
         public void OnPaint()
         {
             var handler = m_OnPaintDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -146,7 +146,7 @@ namespace AltaZa
             // Copying the field into a local first means a handler detached on another thread
             // between the null check and the call cannot cause a null invocation.
             var handler = m_OnSaveEmrDocDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // The host handler sees d as out and must assign it; the value it sets replaces
                 // the component's ref value, so the component reads the handler's result back.
@@ -158,7 +158,7 @@ namespace AltaZa
         public void OnSaveTempDoc(string a, string b, ref int c)
         {
             var handler = m_OnSaveTempDocDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // c is passed as out, so any value the component supplied is not visible to the
                 // handler; the handler's assignment is what returns to the component.
@@ -170,7 +170,7 @@ namespace AltaZa
         public void OnSavePageHeaderDoc(string a, string b, ref int c)
         {
             var handler = m_OnSavePageHeaderDocDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // As with the temp save, c goes out to the handler and comes back holding whatever
                 // the handler assigned.
@@ -185,7 +185,7 @@ namespace AltaZa
         public void AfterPrinted(int a, int b, int c, int d)
         {
             var handler = m_AfterPrintedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b, c, d);
                 return;
@@ -195,7 +195,7 @@ namespace AltaZa
         public void OnEmrDocEditorModeChanged(int a)
         {
             var handler = m_OnEmrDocEditorModeChangedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -205,7 +205,7 @@ namespace AltaZa
         public void OnModified(int a)
         {
             var handler = m_OnModifiedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -215,7 +215,7 @@ namespace AltaZa
         public void OnProgramerAddedPopupMenuClick(int a)
         {
             var handler = m_OnProgramerAddedPopupMenuClickDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -225,7 +225,7 @@ namespace AltaZa
         public void OnTextStyleInfo(string a, double b, int c, int d, int e, int f, int g, int h)
         {
             var handler = m_OnTextStyleInfoDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b, c, d, e, f, g, h);
                 return;
@@ -235,7 +235,7 @@ namespace AltaZa
         public void OnParaStyleInfo(int a)
         {
             var handler = m_OnParaStyleInfoDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -245,7 +245,7 @@ namespace AltaZa
         public void OnParaListChange()
         {
             var handler = m_OnParaListChangeDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -255,7 +255,7 @@ namespace AltaZa
         public void OnKeyDown()
         {
             var handler = m_OnKeyDownDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -265,7 +265,7 @@ namespace AltaZa
         public void OnEditorHint(string a)
         {
             var handler = m_OnEditorHintDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -275,7 +275,7 @@ namespace AltaZa
         public void OnCustomPopupMenu()
         {
             var handler = m_OnCustomPopupMenuDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -285,7 +285,7 @@ namespace AltaZa
         public void OnCaretMove()
         {
             var handler = m_OnCaretMoveDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -299,7 +299,7 @@ namespace AltaZa
         public void AfterInsertElementToEditor(int a, string b, string c, string d, string e, string f, string g, string h, string i, string j, string k, string l)
         {
             var handler = m_AfterInsertElementToEditorDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b, c, d, e, f, g, h, i, j, k, l);
                 return;
@@ -309,7 +309,7 @@ namespace AltaZa
         public void OnCurrentPageChange(int a, int b)
         {
             var handler = m_OnCurrentPageChangeDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b);
                 return;
@@ -323,7 +323,7 @@ namespace AltaZa
         public void OnElementModified(int a, int b, string c, string d, string e, int f, int g, string h, string i)
         {
             var handler = m_OnElementModifiedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b, c, d, e, f, g, h, i);
                 return;
@@ -333,7 +333,7 @@ namespace AltaZa
         public void OnEditorClicked()
         {
             var handler = m_OnEditorClickedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -343,7 +343,7 @@ namespace AltaZa
         public void OnTabPressInElement()
         {
             var handler = m_OnTabPressInElementDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler();
                 return;
@@ -353,7 +353,7 @@ namespace AltaZa
         public void OnBasicElementLib_CdaRefBtn_Clicked(int a)
         {
             var handler = m_OnBasicElementLib_CdaRefBtn_ClickedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -363,7 +363,7 @@ namespace AltaZa
         public void OnComplexElementLib_CdaRefBtn_Clicked(int a)
         {
             var handler = m_OnComplexElementLib_CdaRefBtn_ClickedDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a);
                 return;
@@ -373,7 +373,7 @@ namespace AltaZa
         public void BeforeSave(ref string a)
         {
             var handler = m_BeforeSaveDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // The handler may rewrite the string in place; the component reads back the
                 // replaced text, and with no handler the text is returned unchanged.
@@ -385,7 +385,7 @@ namespace AltaZa
         public void BasicElement_OutExternType_Processer(string a, string b, string c, string d, ref string e, ref int f)
         {
             var handler = m_BasicElement_OutExternType_ProcesserDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 // e and f are both by reference, so the handler can return a result through them;
                 // without a handler both come back as passed in.
@@ -400,7 +400,7 @@ namespace AltaZa
         public void AfterPaintPage(int a, int b, int c, int d, int e, int f, int g, double h, double i)
         {
             var handler = m_AfterPaintPageDelegate;
-            if ((handler is not null))
+            if (handler is not null)
             {
                 handler(a, b, c, d, e, f, g, h, i);
                 return;
