@@ -51,7 +51,7 @@ namespace AltaZa
         /// Connection cookie returned when this sink is advised to the component; it must be kept
         /// so the same connection can be unadvised later.
         /// </summary>
-        public int m_dwCookie = default;
+        public int m_dwCookie;
 
         public void OnActivate()
         {
@@ -411,7 +411,7 @@ namespace AltaZa
         /// Internal so only code in this assembly creates sinks; every handler starts null, so no
         /// event is forwarded until one is attached.
         /// </summary>
-        internal IBDEmrXEvents_SinkHelper() : base()
+        internal IBDEmrXEvents_SinkHelper()
         {
             this.m_OnActivateDelegate = default;
             this.m_OnClickDelegate = default;
